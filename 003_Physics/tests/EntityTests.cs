@@ -1,0 +1,61 @@
+using System;
+using Physics;
+using Xunit;
+
+namespace Physics003.Tests
+{
+    public class EntityTests
+    {
+        static void Near(double expected, double? actual)
+        {
+            Assert.NotNull(actual);
+            Assert.Equal(expected, actual.Value, 1e-9 * Math.Max(1, Math.Abs(expected)));
+        }
+
+        [Fact]
+        public void NoMatchingRouteReturnsTheStoredValue()
+        {
+            Near(5, new entity { Current = 5, CurrentTime = 3 }.CalculateCurrent());
+            Near(9, new entity { FinalVelocity = 9, InitialVelocity = 1, Acceleration = 2, TimeOfMotion = 1, DistanceOfMotion = 1 }.CalculateFinalVelocity());
+        }
+
+        [Fact]
+        public void ElectricCurrent()
+        {
+            Near(2, new entity { NetElectronCharge = 6, CurrentTime = 3 }.CalculateCurrent());
+        }
+
+        [Fact]
+        public void Conductor()
+        {
+            Near(4, new entity { PotentialDifferenceAcrossTwoEndsOfConductor = 12, Current = 3 }.CalculateResistanceOfConductor());
+            Near(2, new entity { ResistanceOfConductor = 4, ConductorLenght = 10, ConductorAreaOfCrossSection = 5 }.CalculateResistivity());
+            Near(12, new entity { Current = 3, ResistanceOfConductor = 4 }.CalculatePotentialDifferenceAcrossTwoEndsofConductor());
+            Near(24, new entity { PotentialDifferenceAcrossTwoEndsOfConductor = 12, NetElectronCharge = 2 }.CalculationWorkDoneOnElectricCharge());
+        }
+
+        [Fact]
+        public void LinearMotion()
+        {
+            Near(14, new entity { InitialVelocity = 2, Acceleration = 3, TimeOfMotion = 4 }.CalculateFinalVelocity());
+            Near(2, new entity { FinalVelocity = 14, Acceleration = 3, TimeOfMotion = 4 }.CalculateInitialVelocity());
+        }
+
+        [Fact]
+        public void MomentumAndForce()
+        {
+            Near(10, new entity { Mass = 2, Velocity = 5 }.CalculateMomentum());
+            Near(6, new entity { Mass = 2, InitialVelocity = 3 }.CalculateInitialMomentum());
+            Near(28, new entity { Mass = 2, FinalVelocity = 14 }.CalculateFinalMomentum());
+            Near(6, new entity { Mass = 2, Acceleration = 3 }.CalculateForce());
+        }
+
+        [Fact]
+        public void Rotation()
+        {
+            Near(18, new entity { Mass = 2, DistanceFromAxis = 3 }.CalculateMomentOfInertia());
+            Near(36, new entity { MomentOfInertia = 18, AngularVelocity = 2 }.CalculateAngularMomentum());
+            Near(2, new entity { MomentOfInertia = 18, AngularMomentum = 36 }.CalculateAngularVelocityFromAngularMomentum());
+        }
+    }
+}
