@@ -288,7 +288,7 @@ namespace The_PELREZO_Library_For_Windows_PC_Games
                 if (NetElectronCharge.HasValue && CurrentTime.HasValue)
                     Current = NetElectronCharge / CurrentTime;
                 else if (NetElectronCharge == null && NumberOfElectrons.HasValue && CurrentTime.HasValue)
-                    Current = (NumberOfElectrons * (1.6 * 1e-18)) / CurrentTime;
+                    Current = (NumberOfElectrons * 1.6e-19) / CurrentTime;
                 else if (PotentialDifferenceAcrossTwoEndsOfConductor.HasValue && ResistanceOfConductor.HasValue)
                     Current = PotentialDifferenceAcrossTwoEndsOfConductor / ResistanceOfConductor;
                 else
@@ -356,7 +356,7 @@ namespace The_PELREZO_Library_For_Windows_PC_Games
                     InitialVelocity = (DistanceOfMotion - (0.5 * Acceleration) * TimeOfMotion * TimeOfMotion) / TimeOfMotion;
                 else if (FinalVelocity.HasValue && Acceleration.HasValue && !TimeOfMotion.HasValue && DistanceOfMotion.HasValue)
                 {
-                    InitialVelocity = (2 * Acceleration) * DistanceOfMotion - (FinalVelocity * FinalVelocity);
+                    InitialVelocity = (FinalVelocity * FinalVelocity) - (2 * Acceleration) * DistanceOfMotion;
                     InitialVelocity = Math.Pow((double)InitialVelocity, 0.5);
                 }
                 else if (InitialMomentum.HasValue && Mass.HasValue)
@@ -474,7 +474,7 @@ namespace The_PELREZO_Library_For_Windows_PC_Games
             if (!NumberOfElectrons.HasValue)
             {
                 if (NetElectronCharge.HasValue)
-                    NumberOfElectrons = NetElectronCharge / 1.6 * 1e-18;
+                    NumberOfElectrons = NetElectronCharge / 1.6e-19;
                 else
                     NumberOfElectrons = null;
             }
@@ -490,7 +490,7 @@ namespace The_PELREZO_Library_For_Windows_PC_Games
             if (!NetElectronCharge.HasValue)
             {
                 if (NumberOfElectrons.HasValue)
-                    NetElectronCharge = NumberOfElectrons * 1.6 * 1e-18;
+                    NetElectronCharge = NumberOfElectrons * 1.6e-19;
                 else
                     NetElectronCharge = null;
             }
@@ -574,9 +574,9 @@ namespace The_PELREZO_Library_For_Windows_PC_Games
                 else if (InitialVelocity.HasValue && FinalVelocity.HasValue && TimeOfMotion.HasValue)
                     Acceleration = (FinalVelocity - InitialVelocity) / TimeOfMotion;
                 else if (FinalMomentum.HasValue && InitialMomentum.HasValue)
-                    Acceleration = (FinalMomentum - InitialMomentum) / Mass;
+                    Acceleration = (FinalMomentum - InitialMomentum) / (Mass * TimeOfMotion);
                 else if (Jerk.HasValue && TimeOfMotion.HasValue)
-                    Acceleration = Jerk / TimeOfMotion;
+                    Acceleration = Jerk * TimeOfMotion;
                 else if (SpringConstant.HasValue && Mass.HasValue && Displacement.HasValue)
                     Acceleration = (SpringConstant / Mass) * -1 * Displacement;
                 else
@@ -596,7 +596,7 @@ namespace The_PELREZO_Library_For_Windows_PC_Games
                 // Example: 2 kg at 3 m/s² gives 6 N.
                 if (Acceleration.HasValue && Mass.HasValue)
                     Force = Mass * Acceleration;
-                else if (!Acceleration.HasValue)
+                else if (FinalMomentum.HasValue && InitialMomentum.HasValue && TimeOfMotion.HasValue)
                     Force = (FinalMomentum - InitialMomentum) / TimeOfMotion;
                 else if (DurationInWhichForceIsApplied.HasValue && Impulse.HasValue)
                     Force = Impulse / DurationInWhichForceIsApplied;
@@ -623,7 +623,7 @@ namespace The_PELREZO_Library_For_Windows_PC_Games
                 if (InitialVelocity.HasValue)
                     InitialMomentum = Mass * InitialVelocity;
                 else if (Force.HasValue && FinalMomentum.HasValue)
-                    InitialMomentum = (FinalMomentum / TimeOfMotion) - Force;
+                    InitialMomentum = FinalMomentum - (Force * TimeOfMotion);
                 else
                     InitialMomentum = null;
             }
@@ -678,7 +678,7 @@ namespace The_PELREZO_Library_For_Windows_PC_Games
                 // Example: 18 kg·m² at 2 rad/s gives 36 kg·m²/s.
                 if (MomentOfInertia.HasValue && AngularVelocity.HasValue)
                     AngularMomentum = MomentOfInertia * AngularVelocity;
-                else if (!MomentOfInertia.HasValue && Mass.HasValue && DistanceBetweenAxisAndRotation.HasValue)
+                else if (!MomentOfInertia.HasValue && Mass.HasValue && DistanceBetweenAxisAndRotation.HasValue && AngularVelocity.HasValue)
                     AngularMomentum = CalculateMomentOfInertia() * AngularVelocity;
                 else if (Mass.HasValue && AngularVelocity.HasValue && DistanceBetweenAxisAndRotation.HasValue)
                     AngularMomentum = Mass * AngularVelocity * DistanceBetweenAxisAndRotation;
@@ -709,9 +709,9 @@ namespace The_PELREZO_Library_For_Windows_PC_Games
             // Only computed when unset.
             if (!DistanceBetweenAxisAndRotation.HasValue)
             {
-                // Example: 36 kg·m²/s over (2 kg · 6 rad/s) gives 3 m.
+                // Example: the root of 72 kg·m²/s over (2 kg · 4 rad/s) gives 3 m.
                 if (AngularMomentum.HasValue && AngularVelocity.HasValue && Mass.HasValue)
-                    DistanceBetweenAxisAndRotation = AngularMomentum / (Mass * AngularVelocity);
+                    DistanceBetweenAxisAndRotation = Math.Sqrt((double)(AngularMomentum / (Mass * AngularVelocity)));
                 else if (GyroscopicPrecessionAngularVelocity.HasValue && AngularMomentum.HasValue && (Force.HasValue || Weight.HasValue))
                 {
                     // Unlike the angular momentum method, force wins here when both force and
@@ -722,7 +722,7 @@ namespace The_PELREZO_Library_For_Windows_PC_Games
                         DistanceBetweenAxisAndRotation = (GyroscopicPrecessionAngularVelocity * AngularMomentum) / Weight;
                 }
                 else if (GyroscopicPrecessionAngularVelocity.HasValue && AngularMomentum.HasValue && Mass.HasValue && GravitationalAcceleration.HasValue)
-                    DistanceBetweenAxisAndRotation = ((GyroscopicPrecessionAngularVelocity * AngularMomentum) / Mass) * GravitationalAcceleration;
+                    DistanceBetweenAxisAndRotation = (GyroscopicPrecessionAngularVelocity * AngularMomentum) / (Mass * GravitationalAcceleration);
                 else
                     DistanceBetweenAxisAndRotation = null;
             }
@@ -741,7 +741,7 @@ namespace The_PELREZO_Library_For_Windows_PC_Games
                 if (MomentOfInertia.HasValue && AngularMomentum.HasValue)
                     AngularVelocity = AngularMomentum / MomentOfInertia;
                 else if (Mass.HasValue && AngularMomentum.HasValue && DistanceBetweenAxisAndRotation.HasValue)
-                    AngularVelocity = AngularMomentum / (Mass * DistanceBetweenAxisAndRotation);
+                    AngularVelocity = AngularMomentum / (Mass * DistanceBetweenAxisAndRotation * DistanceBetweenAxisAndRotation);
                 else if (RotationalKineticEnergy.HasValue && MomentOfInertia.HasValue)
                 {
                     // Example: 36 J with I = 2 kg·m² gives 36 / 1 = 36, whose root is 6 rad/s.
@@ -786,7 +786,7 @@ namespace The_PELREZO_Library_For_Windows_PC_Games
                 else if (InitialAngularVelocity.HasValue && FinalAngularVelocity.HasValue && AngularTimeOfMotion.HasValue)
                     AngularAcceleration = (FinalAngularVelocity - InitialAngularVelocity) / AngularTimeOfMotion;
                 else if (AngularJerk.HasValue && AngularTimeOfMotion.HasValue)
-                    AngularAcceleration = AngularJerk / AngularTimeOfMotion;
+                    AngularAcceleration = AngularJerk * AngularTimeOfMotion;
                 else
                     AngularAcceleration = null;
             }
@@ -930,9 +930,9 @@ namespace The_PELREZO_Library_For_Windows_PC_Games
                 if (Weight.HasValue && GravitationalAcceleration.HasValue)
                     Mass = Weight / GravitationalAcceleration;
                 else if (AngularMomentum.HasValue && AngularVelocity.HasValue && DistanceBetweenAxisAndRotation.HasValue)
-                    Mass = ((AngularMomentum / AngularVelocity) * DistanceBetweenAxisAndRotation);
+                    Mass = AngularMomentum / (AngularVelocity * DistanceBetweenAxisAndRotation * DistanceBetweenAxisAndRotation);
                 else if (MomentOfInertia.HasValue && DistanceBetweenAxisAndRotation.HasValue)
-                    Mass = (MomentOfInertia / DistanceBetweenAxisAndRotation) * DistanceBetweenAxisAndRotation;
+                    Mass = MomentOfInertia / (DistanceBetweenAxisAndRotation * DistanceBetweenAxisAndRotation);
                 else if (FinalMomentum.HasValue && FinalVelocity.HasValue)
                     Mass = FinalMomentum / FinalVelocity;
                 else if (InitialMomentum.HasValue && InitialVelocity.HasValue)
@@ -940,15 +940,15 @@ namespace The_PELREZO_Library_For_Windows_PC_Games
                 else if (Force.HasValue && Acceleration.HasValue)
                     Mass = Force / Acceleration;
                 else if (FinalMomentum.HasValue && InitialMomentum.HasValue && Acceleration.HasValue)
-                    Mass = (FinalMomentum - InitialMomentum) / Acceleration;
+                    Mass = (FinalMomentum - InitialMomentum) / (Acceleration * TimeOfMotion);
                 else if (Momentum.HasValue && Velocity.HasValue)
                     Mass = Momentum / Velocity;
                 else if (PotentialEnergy.HasValue && GravitationalAcceleration.HasValue && VerticalDisplacement.HasValue)
-                    Mass = (PotentialEnergy / GravitationalAcceleration) * VerticalDisplacement;
+                    Mass = PotentialEnergy / (GravitationalAcceleration * VerticalDisplacement);
                 else if (Torque.HasValue && DistanceBetweenAxisAndRotation.HasValue && AngleBetweenForceVectorAndAxisOfRotation.HasValue && GravitationalAcceleration.HasValue)
-                    Mass = ((Torque / DistanceBetweenAxisAndRotation) * Math.Sin((double)AngleBetweenForceVectorAndAxisOfRotation)) / GravitationalAcceleration;
+                    Mass = Torque / (DistanceBetweenAxisAndRotation * Math.Sin((double)AngleBetweenForceVectorAndAxisOfRotation) * GravitationalAcceleration);
                 else if (GyroscopicPrecessionAngularVelocity.HasValue && AngularMomentum.HasValue && GravitationalAcceleration.HasValue && DistanceBetweenAxisAndRotation.HasValue)
-                    Mass = ((GyroscopicPrecessionAngularVelocity * AngularMomentum) / GravitationalAcceleration) * DistanceBetweenAxisAndRotation;
+                    Mass = (GyroscopicPrecessionAngularVelocity * AngularMomentum) / (GravitationalAcceleration * DistanceBetweenAxisAndRotation);
                 else if (SpringConstant.HasValue && Displacement.HasValue && Acceleration.HasValue)
                     Mass = (-1 * SpringConstant) * Displacement / Acceleration;
                 else
@@ -971,7 +971,7 @@ namespace The_PELREZO_Library_For_Windows_PC_Games
                 else if (PotentialEnergy.HasValue && VerticalDisplacement.HasValue)
                     Weight = PotentialEnergy / VerticalDisplacement;
                 else if (Torque.HasValue && DistanceBetweenAxisAndRotation.HasValue && AngleBetweenForceVectorAndAxisOfRotation.HasValue)
-                    Weight = (Torque / DistanceBetweenAxisAndRotation) * Math.Sin((double)AngleBetweenForceVectorAndAxisOfRotation);
+                    Weight = Torque / (DistanceBetweenAxisAndRotation * Math.Sin((double)AngleBetweenForceVectorAndAxisOfRotation));
                 else if (GyroscopicPrecessionAngularVelocity.HasValue && DistanceBetweenAxisAndRotation.HasValue && AngularMomentum.HasValue)
                     Weight = (GyroscopicPrecessionAngularVelocity * AngularMomentum) / DistanceBetweenAxisAndRotation;
                 else
@@ -1009,9 +1009,9 @@ namespace The_PELREZO_Library_For_Windows_PC_Games
                 if (Weight.HasValue && Mass.HasValue)
                     GravitationalAcceleration = Weight / Mass;
                 else if (PotentialEnergy.HasValue && Mass.HasValue && VerticalDisplacement.HasValue)
-                    GravitationalAcceleration = (PotentialEnergy / Mass) * VerticalDisplacement;
+                    GravitationalAcceleration = PotentialEnergy / (Mass * VerticalDisplacement);
                 else if (GyroscopicPrecessionAngularVelocity.HasValue && AngularMomentum.HasValue && Mass.HasValue && DistanceBetweenAxisAndRotation.HasValue)
-                    GravitationalAcceleration = ((GyroscopicPrecessionAngularVelocity * AngularMomentum) / DistanceBetweenAxisAndRotation) * Mass;
+                    GravitationalAcceleration = (GyroscopicPrecessionAngularVelocity * AngularMomentum) / (DistanceBetweenAxisAndRotation * Mass);
                 else
                     GravitationalAcceleration = null;
             }
@@ -1027,7 +1027,7 @@ namespace The_PELREZO_Library_For_Windows_PC_Games
             if (!VerticalDisplacement.HasValue)
             {
                 if (PotentialEnergy.HasValue && Mass.HasValue && GravitationalAcceleration.HasValue)
-                    VerticalDisplacement = (PotentialEnergy / Mass) * GravitationalAcceleration;
+                    VerticalDisplacement = PotentialEnergy / (Mass * GravitationalAcceleration);
                 else if (PotentialEnergy.HasValue && Weight.HasValue)
                     VerticalDisplacement = (PotentialEnergy / Weight);
                 else
@@ -1199,7 +1199,7 @@ namespace The_PELREZO_Library_For_Windows_PC_Games
                 else if (SpringConstant.HasValue && RestoringElasticForce.HasValue)
                 {
                     Displacement = RestoringElasticForce / -1;
-                    Displacement = Displacement * SpringConstant;
+                    Displacement = Displacement / SpringConstant;
                 }
                 else if (Acceleration.HasValue && Mass.HasValue && SpringConstant.HasValue)
                 {
@@ -1256,9 +1256,8 @@ namespace The_PELREZO_Library_For_Windows_PC_Games
                     InitialAngularVelocity = (AngularDistanceOfMotion - (0.5 * AngularAcceleration) * AngularTimeOfMotion * AngularTimeOfMotion) / AngularTimeOfMotion;
                 else if (FinalAngularVelocity.HasValue && AngularAcceleration.HasValue && !AngularTimeOfMotion.HasValue && AngularDistanceOfMotion.HasValue)
                 {
-                    InitialAngularVelocity = (2 * AngularAcceleration) * AngularDistanceOfMotion - (FinalAngularVelocity * FinalAngularVelocity);
+                    InitialAngularVelocity = (FinalAngularVelocity * FinalAngularVelocity) - (2 * AngularAcceleration) * AngularDistanceOfMotion;
                     InitialAngularVelocity = Math.Pow((double)InitialAngularVelocity, 0.5);
-                    InitialAngularVelocity = InitialAngularVelocity * -1;
                 }
                 else
                     InitialAngularVelocity = null;
@@ -1374,7 +1373,7 @@ namespace The_PELREZO_Library_For_Windows_PC_Games
             {
                 if (MomentOfInertia.HasValue && InitialAngularVelocity.HasValue)
                     InitialAngularMomentum = MomentOfInertia * InitialAngularVelocity;
-                else if (!MomentOfInertia.HasValue && Mass.HasValue && DistanceBetweenAxisAndRotation.HasValue)
+                else if (!MomentOfInertia.HasValue && Mass.HasValue && DistanceBetweenAxisAndRotation.HasValue && InitialAngularVelocity.HasValue)
                     InitialAngularMomentum = CalculateMomentOfInertia() * InitialAngularVelocity;
                 else if (Mass.HasValue && InitialAngularVelocity.HasValue && DistanceBetweenAxisAndRotation.HasValue)
                     InitialAngularMomentum = Mass * InitialAngularVelocity * DistanceBetweenAxisAndRotation;
@@ -1407,7 +1406,7 @@ namespace The_PELREZO_Library_For_Windows_PC_Games
             {
                 if (MomentOfInertia.HasValue && FinalAngularVelocity.HasValue)
                     FinalAngularMomentum = MomentOfInertia * FinalAngularVelocity;
-                else if (!MomentOfInertia.HasValue && Mass.HasValue && DistanceBetweenAxisAndRotation.HasValue)
+                else if (!MomentOfInertia.HasValue && Mass.HasValue && DistanceBetweenAxisAndRotation.HasValue && FinalAngularVelocity.HasValue)
                     FinalAngularMomentum = CalculateMomentOfInertia() * FinalAngularVelocity;
                 else if (Mass.HasValue && FinalAngularVelocity.HasValue && DistanceBetweenAxisAndRotation.HasValue)
                     FinalAngularMomentum = Mass * FinalAngularVelocity * DistanceBetweenAxisAndRotation;

@@ -123,5 +123,86 @@ namespace ThePELREZOLibraryForWindowsPCGames.Tests
             Near(0.2, new entity { SpringConstant = 50, ElasticPotentialEnergy = 1 }.CalculateDisplacement());
             Near(0.2, new entity { Displacement = 0.1, AngularFrequency = Math.PI / 6, OscillationTime = 1 }.CalculateAmplitude());
         }
+
+        [Fact]
+        public void ElectronChargeIsTheElementaryCharge()
+        {
+            Near(0.8, new entity { NumberOfElectrons = 1e19, CurrentTime = 2 }.CalculateCurrent());
+            Near(1e19, new entity { NetElectronCharge = 1.6 }.CalculateNumberOfElectrons());
+            Near(1.6, new entity { NumberOfElectrons = 1e19 }.CalculateNetCharge());
+        }
+
+        [Fact]
+        public void InitialVelocityFromDistanceTakesTheRootOfVSquaredLessTwoAS()
+        {
+            Near(3, new entity { FinalVelocity = 5, Acceleration = 2, DistanceOfMotion = 4 }.CalculateInitialVelocity());
+            Near(3, new entity { FinalAngularVelocity = 5, AngularAcceleration = 2, AngularDistanceOfMotion = 4 }.CalculateInitialAngularVelocity());
+        }
+
+        [Fact]
+        public void AccelerationFromMomentumAndJerk()
+        {
+            Near(1, new entity { InitialMomentum = 4, FinalMomentum = 10, Mass = 2, TimeOfMotion = 3 }.CalculateAcceleration());
+            Near(6, new entity { Jerk = 3, TimeOfMotion = 2 }.CalculateAcceleration());
+            Near(6, new entity { AngularJerk = 3, AngularTimeOfMotion = 2 }.CalculateAngularAcceleration());
+        }
+
+        [Fact]
+        public void ForceRoutesWithoutAcceleration()
+        {
+            Near(2, new entity { FinalMomentum = 10, InitialMomentum = 4, TimeOfMotion = 3 }.CalculateForce());
+            Near(3, new entity { Impulse = 12, DurationInWhichForceIsApplied = 4 }.CalculateForce());
+            Near(3, new entity { WorkDone = 24, Displacement = 8 }.CalculateForce());
+            Near(12, new entity { GyroscopicPrecessionAngularVelocity = 2, AngularMomentum = 3, DistanceBetweenAxisAndRotation = 0.5 }.CalculateForce());
+        }
+
+        [Fact]
+        public void InitialMomentumFromForce()
+        {
+            Near(4, new entity { Force = 2, FinalMomentum = 10, TimeOfMotion = 3 }.CalculateInitialMomentum());
+        }
+
+        [Fact]
+        public void AngularMomentumFromPrecessionWithMassAndDistance()
+        {
+            Near(4.9, new entity { GyroscopicPrecessionAngularVelocity = 2, Mass = 2, GravitationalAcceleration = 9.8, DistanceBetweenAxisAndRotation = 0.5 }.CalculateAngularMomentum());
+            Near(4.9, new entity { InitialGyroscopicPrecessionAngularVelocity = 2, Mass = 2, GravitationalAcceleration = 9.8, DistanceBetweenAxisAndRotation = 0.5 }.CalculateInitialAngularMomentum());
+            Near(4.9, new entity { FinalGyroscopicPrecessionAngularVelocity = 2, Mass = 2, GravitationalAcceleration = 9.8, DistanceBetweenAxisAndRotation = 0.5 }.CalculateFinalAngularMomentum());
+            Near(36, new entity { Mass = 2, DistanceBetweenAxisAndRotation = 3, AngularVelocity = 2 }.CalculateAngularMomentum());
+        }
+
+        [Fact]
+        public void AngularVelocityAndDistanceFromPointMassInertia()
+        {
+            Near(2, new entity { Mass = 2, AngularMomentum = 36, DistanceBetweenAxisAndRotation = 3 }.CalculateAngularVelocity());
+            Near(3, new entity { AngularMomentum = 72, AngularVelocity = 4, Mass = 2 }.CalculateDistanceBetweenAxisAndRotation());
+            Near(0.5, new entity { GyroscopicPrecessionAngularVelocity = 2, AngularMomentum = 4.9, Mass = 2, GravitationalAcceleration = 9.8 }.CalculateDistanceBetweenAxisAndRotation());
+        }
+
+        [Fact]
+        public void MassRoutes()
+        {
+            Near(2, new entity { AngularMomentum = 72, AngularVelocity = 4, DistanceBetweenAxisAndRotation = 3 }.CalculateMass());
+            Near(2, new entity { MomentOfInertia = 18, DistanceBetweenAxisAndRotation = 3 }.CalculateMass());
+            Near(2, new entity { FinalMomentum = 10, InitialMomentum = 4, Acceleration = 1, TimeOfMotion = 3 }.CalculateMass());
+            Near(2, new entity { PotentialEnergy = 39.2, GravitationalAcceleration = 9.8, VerticalDisplacement = 2 }.CalculateMass());
+            Near(2, new entity { Torque = 4.9, DistanceBetweenAxisAndRotation = 0.5, AngleBetweenForceVectorAndAxisOfRotation = Math.PI / 6, GravitationalAcceleration = 9.8 }.CalculateMass());
+            Near(2, new entity { GyroscopicPrecessionAngularVelocity = 2, AngularMomentum = 4.9, GravitationalAcceleration = 9.8, DistanceBetweenAxisAndRotation = 0.5 }.CalculateMass());
+        }
+
+        [Fact]
+        public void WeightGravityAndHeightRoutes()
+        {
+            Near(19.6, new entity { Torque = 4.9, DistanceBetweenAxisAndRotation = 0.5, AngleBetweenForceVectorAndAxisOfRotation = Math.PI / 6 }.CalculateWeight());
+            Near(9.8, new entity { PotentialEnergy = 39.2, Mass = 2, VerticalDisplacement = 2 }.CalculateGravitationalAcceleration());
+            Near(9.8, new entity { GyroscopicPrecessionAngularVelocity = 2, AngularMomentum = 4.9, Mass = 2, DistanceBetweenAxisAndRotation = 0.5 }.CalculateGravitationalAcceleration());
+            Near(2, new entity { PotentialEnergy = 39.2, Mass = 2, GravitationalAcceleration = 9.8 }.CalculateVerticalDisplacement());
+        }
+
+        [Fact]
+        public void DisplacementFromRestoringForce()
+        {
+            Near(0.2, new entity { SpringConstant = 50, RestoringElasticForce = -10 }.CalculateDisplacement());
+        }
     }
 }
