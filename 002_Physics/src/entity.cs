@@ -97,7 +97,7 @@ namespace Physics
             }
             else if (!NetElectronCharge.HasValue && NumberOfElectrons.HasValue && CurrentTime.HasValue)
             {
-                this.Current = (NumberOfElectrons * (1.6 * 1e-18)) / CurrentTime;
+                this.Current = (NumberOfElectrons * 1.6e-19) / CurrentTime;
             }
             else
             {
@@ -127,7 +127,7 @@ namespace Physics
             }
             else if (FinalKineticEnergy.HasValue && Mass.HasValue)
             {
-                this.FinalVelocity = FinalKineticEnergy / 0.5D * Mass;
+                this.FinalVelocity = FinalKineticEnergy / (0.5D * Mass);
                 this.FinalVelocity = Math.Pow(FinalVelocity.Value, 0.5);
             }
             else
@@ -153,7 +153,7 @@ namespace Physics
             }
             else if (FinalVelocity.HasValue && Acceleration.HasValue && !TimeOfMotion.HasValue && DistanceOfMotion.HasValue)
             {
-                this.InitialVelocity = ((2 * Acceleration) * DistanceOfMotion - (FinalVelocity * FinalVelocity));
+                this.InitialVelocity = ((FinalVelocity * FinalVelocity) - (2 * Acceleration) * DistanceOfMotion);
                 this.InitialVelocity = Math.Pow(InitialVelocity.Value, 0.5);
             }
             else if (InitialMomentum.HasValue && Mass.HasValue)
@@ -162,7 +162,7 @@ namespace Physics
             }
             else if (InitialKineticEnergy.HasValue && Mass.HasValue)
             {
-                this.InitialVelocity = (InitialKineticEnergy / 0.5D) * Mass;
+                this.InitialVelocity = InitialKineticEnergy / (0.5D * Mass);
                 this.InitialVelocity = Math.Pow(InitialVelocity.Value, 0.5);
             }
             else
@@ -234,7 +234,7 @@ namespace Physics
         {
             if (ResistanceOfConductor.HasValue && ConductorLenght.HasValue && ConductorAreaOfCrossSection.HasValue)
             {
-                this.Resistivity = ResistanceOfConductor * (ConductorLenght / ConductorAreaOfCrossSection);
+                this.Resistivity = ResistanceOfConductor * (ConductorAreaOfCrossSection / ConductorLenght);
             }
             else
             {
@@ -263,7 +263,7 @@ namespace Physics
         {
             if (NetElectronCharge.HasValue)
             {
-                this.NumberOfElectrons = ((NetElectronCharge / 1.6) * 1e-18);
+                this.NumberOfElectrons = (NetElectronCharge / 1.6e-19);
             }
             else
             {
@@ -277,7 +277,7 @@ namespace Physics
         {
             if (NumberOfElectrons.HasValue)
             {
-                this.NetElectronCharge = ((NumberOfElectrons * 1.6) * 1e-18);
+                this.NetElectronCharge = (NumberOfElectrons * 1.6e-19);
             }
             else
             {
@@ -308,9 +308,9 @@ namespace Physics
             {
                 this.Velocity = Momentum / Mass;
             }
-            if (Mass != null && KineticEnergy != null)
+            else if (Mass != null && KineticEnergy != null)
             {
-                this.Velocity = ((KineticEnergy / 1) / 2) * Mass;
+                this.Velocity = KineticEnergy / (0.5 * Mass);
                 this.Velocity = Math.Sqrt(Velocity.Value);
             }
             else
@@ -340,15 +340,15 @@ namespace Physics
         {
             if (InitialVelocity.HasValue && FinalVelocity.HasValue)
             {
-                this.Acceleration = FinalVelocity - InitialVelocity;
+                this.Acceleration = (FinalVelocity - InitialVelocity) / TimeOfMotion;
             }
             else if(FinalMomentum.HasValue && InitialMomentum.HasValue)
             {
-                this.Acceleration = (FinalMomentum - InitialMomentum) / Mass;
+                this.Acceleration = (FinalMomentum - InitialMomentum) / (Mass * TimeOfMotion);
             }
             else if (Jerk.HasValue && TimeOfMotion.HasValue)
             {
-                this.Acceleration = Jerk / TimeOfMotion;
+                this.Acceleration = Jerk * TimeOfMotion;
             }
             else
             {
@@ -380,7 +380,7 @@ namespace Physics
             }
             else if (Force.HasValue && FinalMomentum.HasValue)
             {
-                this.InitialMomentum = (FinalMomentum / TimeOfMotion) - Force;
+                this.InitialMomentum = FinalMomentum - (Force * TimeOfMotion);
             }
             else
             {
@@ -433,7 +433,7 @@ namespace Physics
                 // L = Iω. For example, I = 2, ω = 3 gives 6.
                 this.AngularMomentum = MomentOfInertia * AngularVelocity;
             }
-            else if(!MomentOfInertia.HasValue && Mass.HasValue && DistanceBetweenAxisAndRotation.HasValue)
+            else if(!MomentOfInertia.HasValue && Mass.HasValue && DistanceBetweenAxisAndRotation.HasValue && AngularVelocity.HasValue)
             {
                 // CalculateMomentOfInertia stores MomentOfInertia as a side effect.
                 this.AngularMomentum = CalculateMomentOfInertia() * AngularVelocity;
@@ -442,9 +442,7 @@ namespace Physics
             {
                 this.AngularMomentum = (Mass * AngularVelocity) * DistanceBetweenAxisAndRotation;
             }
-
-
-            if (GyroscopicPrecessionAngularVelocity.HasValue)
+            else if (GyroscopicPrecessionAngularVelocity.HasValue && (Force.HasValue || Weight.HasValue) && DistanceBetweenAxisAndRotation.HasValue)
             {
                 if (Force.HasValue || Weight.HasValue)
                 {
@@ -463,8 +461,7 @@ namespace Physics
                     }
                 }
             }
-        
-            if (GyroscopicPrecessionAngularVelocity.HasValue && Mass.HasValue && GravitationalAcceleration.HasValue && DistanceBetweenAxisAndRotation.HasValue)
+            else if (GyroscopicPrecessionAngularVelocity.HasValue && Mass.HasValue && GravitationalAcceleration.HasValue && DistanceBetweenAxisAndRotation.HasValue)
             {
                 this.AngularMomentum = ((Mass * GravitationalAcceleration) * DistanceBetweenAxisAndRotation) / GyroscopicPrecessionAngularVelocity;
             }
@@ -485,10 +482,9 @@ namespace Physics
         {
             if (AngularMomentum.HasValue && AngularVelocity.HasValue && Mass.HasValue)
             {
-                this.DistanceBetweenAxisAndRotation = AngularMomentum / (Mass * AngularVelocity);
+                this.DistanceBetweenAxisAndRotation = Math.Sqrt((double)(AngularMomentum / (Mass * AngularVelocity)));
             }
-
-            if (GyroscopicPrecessionAngularVelocity.HasValue && AngularMomentum.HasValue)
+            else if (GyroscopicPrecessionAngularVelocity.HasValue && AngularMomentum.HasValue && (Force.HasValue || Weight.HasValue))
             {
                 if (Force.HasValue || Weight.HasValue)
                 {
@@ -502,10 +498,9 @@ namespace Physics
                     }
                 }
             }
-
-            if (GyroscopicPrecessionAngularVelocity.HasValue && AngularMomentum.HasValue && Mass.HasValue && GravitationalAcceleration.HasValue)
+            else if (GyroscopicPrecessionAngularVelocity.HasValue && AngularMomentum.HasValue && Mass.HasValue && GravitationalAcceleration.HasValue)
             {
-                this.DistanceBetweenAxisAndRotation = ((GyroscopicPrecessionAngularVelocity * AngularMomentum) / Mass) * GravitationalAcceleration;
+                this.DistanceBetweenAxisAndRotation = (GyroscopicPrecessionAngularVelocity * AngularMomentum) / (Mass * GravitationalAcceleration);
             }
             else
             {
@@ -523,7 +518,7 @@ namespace Physics
             }
             else if(Mass.HasValue && AngularMomentum.HasValue && DistanceBetweenAxisAndRotation.HasValue)
             {
-                this.AngularVelocity = AngularMomentum / (Mass * DistanceBetweenAxisAndRotation);
+                this.AngularVelocity = AngularMomentum / (Mass * DistanceBetweenAxisAndRotation * DistanceBetweenAxisAndRotation);
             }
             else
             {
@@ -686,7 +681,7 @@ namespace Physics
         {
             if (FinalVelocity.HasValue && InitialVelocity.HasValue && Acceleration.HasValue)
             {
-                this.TimeOfMotion = FinalVelocity - (InitialVelocity / Acceleration);
+                this.TimeOfMotion = (FinalVelocity - InitialVelocity) / Acceleration;
             }
             else
             {
@@ -700,11 +695,11 @@ namespace Physics
         {
             if (AngularMomentum.HasValue && AngularVelocity.HasValue && DistanceBetweenAxisAndRotation.HasValue)
             {
-                this.Mass = (AngularMomentum / AngularVelocity) * DistanceBetweenAxisAndRotation;
+                this.Mass = AngularMomentum / (AngularVelocity * DistanceBetweenAxisAndRotation * DistanceBetweenAxisAndRotation);
             }
             else if(MomentOfInertia.HasValue && DistanceBetweenAxisAndRotation.HasValue)
             {
-                this.Mass = (MomentOfInertia / DistanceBetweenAxisAndRotation) * DistanceBetweenAxisAndRotation;
+                this.Mass = MomentOfInertia / (DistanceBetweenAxisAndRotation * DistanceBetweenAxisAndRotation);
             }
             else if(FinalMomentum.HasValue && FinalVelocity.HasValue)
             {
@@ -720,7 +715,7 @@ namespace Physics
             }
             else if (FinalMomentum.HasValue && InitialMomentum.HasValue && Acceleration.HasValue)
             {
-                this.Mass = ((FinalMomentum - InitialMomentum) / Acceleration);
+                this.Mass = ((FinalMomentum - InitialMomentum) / (Acceleration * TimeOfMotion));
             }
             else if (Momentum.HasValue && Velocity.HasValue)
             {
@@ -728,16 +723,16 @@ namespace Physics
             }
             else if (PotentialEnergy.HasValue && GravitationalAcceleration.HasValue && VerticalDisplacement.HasValue)
             {
-                this.Mass = ((PotentialEnergy / GravitationalAcceleration) * VerticalDisplacement);
+                this.Mass = (PotentialEnergy / (GravitationalAcceleration * VerticalDisplacement));
             }
             else if (Torque.HasValue && DistanceBetweenAxisAndRotation.HasValue && AngleBetweenForceVectorAndAxisOfRotation.HasValue && GravitationalAcceleration.HasValue)
             {
                 double? sin = Math.Sin((double)AngleBetweenForceVectorAndAxisOfRotation);
-                this.Mass = ((Torque / DistanceBetweenAxisAndRotation) * sin) / GravitationalAcceleration;
+                this.Mass = Torque / (DistanceBetweenAxisAndRotation * sin * GravitationalAcceleration);
             }
             else if (GyroscopicPrecessionAngularVelocity.HasValue && AngularMomentum.HasValue && GravitationalAcceleration.HasValue && DistanceBetweenAxisAndRotation.HasValue)
             {
-                this.Mass = (((GyroscopicPrecessionAngularVelocity * AngularMomentum) / GravitationalAcceleration) * DistanceBetweenAxisAndRotation);
+                this.Mass = ((GyroscopicPrecessionAngularVelocity * AngularMomentum) / (GravitationalAcceleration * DistanceBetweenAxisAndRotation));
             }
             else
             {
@@ -754,15 +749,14 @@ namespace Physics
                 // W = mg. For example, m = 2, g = 9.8 gives 19.6.
                 this.Weight = Mass * GravitationalAcceleration;
             }
-
-            if(PotentialEnergy.HasValue && VerticalDisplacement.HasValue)
+            else if(PotentialEnergy.HasValue && VerticalDisplacement.HasValue)
             {
                 this.Weight = PotentialEnergy / VerticalDisplacement;
             }
             else if(Torque.HasValue && DistanceBetweenAxisAndRotation.HasValue && AngleBetweenForceVectorAndAxisOfRotation.HasValue)
             {
                 double? sin = Math.Sin((double)AngleBetweenForceVectorAndAxisOfRotation);
-                this.Weight = (Torque / DistanceBetweenAxisAndRotation) * sin; 
+                this.Weight = Torque / (DistanceBetweenAxisAndRotation * sin); 
             }
             else if(GyroscopicPrecessionAngularVelocity.HasValue && DistanceBetweenAxisAndRotation.HasValue && AngularMomentum.HasValue)
             {
@@ -800,11 +794,11 @@ namespace Physics
             }
            else if(PotentialEnergy.HasValue && Mass.HasValue && VerticalDisplacement.HasValue)
             {
-                this.GravitationalAcceleration = (PotentialEnergy / Mass) * VerticalDisplacement; 
+                this.GravitationalAcceleration = PotentialEnergy / (Mass * VerticalDisplacement); 
             }
             else if(GyroscopicPrecessionAngularVelocity.HasValue && AngularMomentum.HasValue && Mass.HasValue && DistanceBetweenAxisAndRotation.HasValue)
             {
-                this.GravitationalAcceleration = (((GyroscopicPrecessionAngularVelocity * AngularMomentum) / DistanceBetweenAxisAndRotation) * Mass);
+                this.GravitationalAcceleration = ((GyroscopicPrecessionAngularVelocity * AngularMomentum) / (DistanceBetweenAxisAndRotation * Mass));
             } 
             else
             {
@@ -818,7 +812,7 @@ namespace Physics
         {
             if(PotentialEnergy.HasValue && Mass.HasValue && GravitationalAcceleration.HasValue)
             {
-                this.VerticalDisplacement = (PotentialEnergy / Mass) * GravitationalAcceleration;
+                this.VerticalDisplacement = PotentialEnergy / (Mass * GravitationalAcceleration);
             }
             else if(PotentialEnergy.HasValue && Weight.HasValue)
             {
@@ -867,7 +861,7 @@ namespace Physics
         {
             if (Mass.HasValue && Velocity.HasValue)
             {
-                this.KineticEnergy = (Mass * Velocity) * Velocity;
+                this.KineticEnergy = (0.5 * Mass) * Velocity * Velocity;
             }
             else
             {

@@ -98,5 +98,99 @@ namespace Physics002.Tests
             Near(100, new entity { ElasticPotentialEnergy = 2, Displacement = 0.2 }.CalculateSpringConstant());
             Near(4, new entity { WorkDone = 20, Force = 5 }.CalculateDisplacement());
         }
+
+        [Fact]
+        public void ElectronChargeIsTheElementaryCharge()
+        {
+            Near(0.8, new entity { NumberOfElectrons = 1e19, CurrentTime = 2 }.CalculateCurrent());
+            Near(1e19, new entity { NetElectronCharge = 1.6 }.CalculateNumberOfElectrons());
+            Near(1.6, new entity { NumberOfElectrons = 1e19 }.CalculateNetCharge());
+        }
+
+        [Fact]
+        public void ResistivityIsResistanceTimesAreaOverLength()
+        {
+            Near(2, new entity { ResistanceOfConductor = 4, ConductorLenght = 10, ConductorAreaOfCrossSection = 5 }.CalculateResistivity());
+        }
+
+        [Fact]
+        public void VelocityRoutes()
+        {
+            Near(5, new entity { Momentum = 10, Mass = 2 }.CalculateVelocity());
+            Near(5, new entity { KineticEnergy = 100, Mass = 8 }.CalculateVelocity());
+            Near(5, new entity { FinalKineticEnergy = 25, Mass = 2 }.CalculateFinalVelocity());
+            Near(6, new entity { InitialKineticEnergy = 36, Mass = 2 }.CalculateInitialVelocity());
+            Near(3, new entity { FinalVelocity = 5, Acceleration = 2, DistanceOfMotion = 4 }.CalculateInitialVelocity());
+        }
+
+        [Fact]
+        public void KineticEnergyIsHalfMVSquared()
+        {
+            Near(25, new entity { Mass = 2, Velocity = 5 }.CalculateKineticEnergy());
+        }
+
+        [Fact]
+        public void TimeOfMotionIsVelocityChangeOverAcceleration()
+        {
+            Near(4, new entity { InitialVelocity = 2, FinalVelocity = 14, Acceleration = 3 }.CalculateTimeOfMotion());
+        }
+
+        [Fact]
+        public void AccelerationRoutes()
+        {
+            Near(3, new entity { InitialVelocity = 2, FinalVelocity = 14, TimeOfMotion = 4 }.CalculateAcceleration());
+            Near(1, new entity { InitialMomentum = 4, FinalMomentum = 10, Mass = 2, TimeOfMotion = 3 }.CalculateAcceleration());
+            Near(6, new entity { Jerk = 3, TimeOfMotion = 2 }.CalculateAcceleration());
+        }
+
+        [Fact]
+        public void InitialMomentumFromForce()
+        {
+            Near(4, new entity { Force = 2, FinalMomentum = 10, TimeOfMotion = 3 }.CalculateInitialMomentum());
+        }
+
+        [Fact]
+        public void AngularMomentumRoutesAreOneChain()
+        {
+            Near(36, new entity { MomentOfInertia = 18, AngularVelocity = 2 }.CalculateAngularMomentum());
+            Near(36, new entity { Mass = 2, DistanceBetweenAxisAndRotation = 3, AngularVelocity = 2 }.CalculateAngularMomentum());
+            Near(2.5, new entity { GyroscopicPrecessionAngularVelocity = 2, Force = 10, DistanceBetweenAxisAndRotation = 0.5 }.CalculateAngularMomentum());
+            Near(4.9, new entity { GyroscopicPrecessionAngularVelocity = 2, Mass = 2, GravitationalAcceleration = 9.8, DistanceBetweenAxisAndRotation = 0.5 }.CalculateAngularMomentum());
+        }
+
+        [Fact]
+        public void DistanceBetweenAxisAndRotationRoutesAreOneChain()
+        {
+            Near(3, new entity { AngularMomentum = 72, AngularVelocity = 4, Mass = 2 }.CalculateDistanceBetweenAxisAndRotation());
+            Near(0.5, new entity { GyroscopicPrecessionAngularVelocity = 2, AngularMomentum = 3, Force = 12 }.CalculateDistanceBetweenAxisAndRotation());
+            Near(0.5, new entity { GyroscopicPrecessionAngularVelocity = 2, AngularMomentum = 4.9, Mass = 2, GravitationalAcceleration = 9.8 }.CalculateDistanceBetweenAxisAndRotation());
+        }
+
+        [Fact]
+        public void AngularVelocityFromPointMassInertia()
+        {
+            Near(2, new entity { Mass = 2, AngularMomentum = 36, DistanceBetweenAxisAndRotation = 3 }.CalculateAngularVelocity());
+        }
+
+        [Fact]
+        public void MassRoutes()
+        {
+            Near(2, new entity { AngularMomentum = 72, AngularVelocity = 4, DistanceBetweenAxisAndRotation = 3 }.CalculateMass());
+            Near(2, new entity { MomentOfInertia = 18, DistanceBetweenAxisAndRotation = 3 }.CalculateMass());
+            Near(2, new entity { FinalMomentum = 10, InitialMomentum = 4, Acceleration = 1, TimeOfMotion = 3 }.CalculateMass());
+            Near(2, new entity { PotentialEnergy = 39.2, GravitationalAcceleration = 9.8, VerticalDisplacement = 2 }.CalculateMass());
+            Near(2, new entity { Torque = 4.9, DistanceBetweenAxisAndRotation = 0.5, AngleBetweenForceVectorAndAxisOfRotation = Math.PI / 6, GravitationalAcceleration = 9.8 }.CalculateMass());
+            Near(2, new entity { GyroscopicPrecessionAngularVelocity = 2, AngularMomentum = 4.9, GravitationalAcceleration = 9.8, DistanceBetweenAxisAndRotation = 0.5 }.CalculateMass());
+        }
+
+        [Fact]
+        public void WeightGravityAndHeightRoutes()
+        {
+            Near(19.6, new entity { Mass = 2, GravitationalAcceleration = 9.8 }.CalculateWeight());
+            Near(19.6, new entity { Torque = 4.9, DistanceBetweenAxisAndRotation = 0.5, AngleBetweenForceVectorAndAxisOfRotation = Math.PI / 6 }.CalculateWeight());
+            Near(9.8, new entity { PotentialEnergy = 39.2, Mass = 2, VerticalDisplacement = 2 }.CalculateGravitationalAcceleration());
+            Near(9.8, new entity { GyroscopicPrecessionAngularVelocity = 2, AngularMomentum = 4.9, Mass = 2, DistanceBetweenAxisAndRotation = 0.5 }.CalculateGravitationalAcceleration());
+            Near(2, new entity { PotentialEnergy = 39.2, Mass = 2, GravitationalAcceleration = 9.8 }.CalculateVerticalDisplacement());
+        }
     }
 }
