@@ -50,9 +50,9 @@ namespace Physics
             }
             else if (NetElectronCharge == null && NumberOfElectrons != null && CurrentTime != null)
             {
-                // The current is the electron count times a fixed per-electron charge, divided by
-                // time; 1e18 electrons over 2 s gives 1.6 / 2 = 0.8.
-                Current = (NumberOfElectrons * 1.6000000000000002e-18) / CurrentTime;
+                // The current is the electron count times the elementary charge, divided by time;
+                // 1e19 electrons over 2 s gives 1.6 / 2 = 0.8.
+                Current = (NumberOfElectrons * 1.6e-19) / CurrentTime;
             }
             return Current;
         }
@@ -142,15 +142,15 @@ namespace Physics
 
         public double? CalculateAcceleration()
         {
-            // With both velocities set this stores their plain difference, with no division by
-            // time; otherwise it needs both momenta and mass, and stores null if any is absent.
+            // With both velocities set this stores their difference over the time; otherwise it
+            // needs both momenta, mass and time. Either stores null if an input is absent.
             if (InitialVelocity != null && FinalVelocity != null)
             {
-                Acceleration = FinalVelocity - InitialVelocity;
+                Acceleration = (FinalVelocity - InitialVelocity) / TimeOfMotion;
             }
             else
             {
-                Acceleration = (FinalMomentum - InitialMomentum) / Mass;
+                Acceleration = (FinalMomentum - InitialMomentum) / (Mass * TimeOfMotion);
             }
             return Acceleration;
         }
@@ -163,9 +163,8 @@ namespace Physics
             }
             else if (Acceleration == null)
             {
-                // Without acceleration the force is the bare change in momentum, not divided by a
-                // time.
-                Force = FinalMomentum - InitialMomentum;
+                // Without acceleration the force is the change in momentum over the time.
+                Force = (FinalMomentum - InitialMomentum) / TimeOfMotion;
             }
             return Force;
         }
@@ -224,7 +223,7 @@ namespace Physics
             // it stores null.
             if (MomentOfInertia == null && Mass != null && DistanceFromAxis != null)
             {
-                AngularMomentum = (Mass * AngularVelocity) * DistanceFromAxis;
+                AngularMomentum = (Mass * AngularVelocity) * DistanceFromAxis * DistanceFromAxis;
             }
             return AngularMomentum;
         }
@@ -237,8 +236,8 @@ namespace Physics
             }
             else
             {
-                // Without a moment of inertia this divides by m·r, not by m·r².
-                AngularVelocity = AngularMomentum / (Mass * DistanceFromAxis);
+                // Without a moment of inertia this divides by m·r².
+                AngularVelocity = AngularMomentum / (Mass * DistanceFromAxis * DistanceFromAxis);
             }
             return AngularVelocity;
         }

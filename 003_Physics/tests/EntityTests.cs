@@ -57,5 +57,31 @@ namespace Physics003.Tests
             Near(36, new entity { MomentOfInertia = 18, AngularVelocity = 2 }.CalculateAngularMomentum());
             Near(2, new entity { MomentOfInertia = 18, AngularMomentum = 36 }.CalculateAngularVelocityFromAngularMomentum());
         }
+
+        [Fact]
+        public void CurrentFromElectronsUsesTheElementaryCharge()
+        {
+            Near(0.8, new entity { NumberOfElectrons = 1e19, CurrentTime = 2 }.CalculateCurrent());
+        }
+
+        [Fact]
+        public void AccelerationIsTheChangeOverTime()
+        {
+            Near(3, new entity { InitialVelocity = 2, FinalVelocity = 14, TimeOfMotion = 4 }.CalculateAcceleration());
+            Near(1, new entity { InitialMomentum = 4, FinalMomentum = 10, Mass = 2, TimeOfMotion = 3 }.CalculateAcceleration());
+        }
+
+        [Fact]
+        public void ForceWithoutAccelerationIsMomentumChangeOverTime()
+        {
+            Near(2, new entity { FinalMomentum = 10, InitialMomentum = 4, TimeOfMotion = 3 }.CalculateForce());
+        }
+
+        [Fact]
+        public void AngularRoutesUsePointMassInertia()
+        {
+            Near(36, new entity { Mass = 2, DistanceFromAxis = 3, AngularVelocity = 2 }.CalculateAngularMomentum());
+            Near(2, new entity { Mass = 2, AngularMomentum = 36, DistanceFromAxis = 3 }.CalculateAngularVelocityFromAngularMomentum());
+        }
     }
 }
