@@ -388,7 +388,7 @@ namespace The_PELREZO_Library_For_Windows_PC_Games
                     ResistanceOfConductor = PotentialDifferenceAcrossTwoEndsOfConductor / Current;
                 else if (PotentialDifferenceAcrossTwoEndsOfConductor.HasValue && NumberOfElectrons.HasValue)
                     ResistanceOfConductor = PotentialDifferenceAcrossTwoEndsOfConductor / CalculateCurrent();
-                else if (PotentialDifferenceAcrossTwoEndsOfConductor == null && Current == null && Resistivity.HasValue && ConductorLenght.HasValue && ConductorAreaOfCrossSection.HasValue)
+                else if ((PotentialDifferenceAcrossTwoEndsOfConductor == null || Current == null) && Resistivity.HasValue && ConductorLenght.HasValue && ConductorAreaOfCrossSection.HasValue)
                     ResistanceOfConductor = Resistivity * (ConductorLenght / ConductorAreaOfCrossSection);
                 else
                     ResistanceOfConductor = null;

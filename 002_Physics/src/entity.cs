@@ -186,7 +186,7 @@ namespace Physics
                 // to null when its own inputs are lacking.
                 this.ResistanceOfConductor = (PotentialDifferenceAcrossTwoEndsOfConductor / CalculateCurrent());
             }
-            else if ( (!PotentialDifferenceAcrossTwoEndsOfConductor.HasValue && !Current.HasValue) && Resistivity.HasValue 
+            else if ( (!PotentialDifferenceAcrossTwoEndsOfConductor.HasValue || !Current.HasValue) && Resistivity.HasValue 
                 && ConductorLenght.HasValue && ConductorAreaOfCrossSection.HasValue)
             {
                 // R = ρL / A. For example, ρ = 2, L = 10, A = 5 gives 4.

@@ -102,12 +102,12 @@ namespace Physics
         public double? CalculateResistanceOfConductor()
         {
             // Both checks run: after a resistance from voltage and current, the resistivity route
-            // runs only when those two are null.
+            // runs only when one of those two is null.
             if (PotentialDifferenceAcrossTwoEndsOfConductor != null && Current != null)
             {
                 ResistanceOfConductor = PotentialDifferenceAcrossTwoEndsOfConductor / Current;
             }
-            if (PotentialDifferenceAcrossTwoEndsOfConductor == null && Current == null && Resistivity != null && ConductorLenght != null && ConductorAreaOfCrossSection != null)
+            if ((PotentialDifferenceAcrossTwoEndsOfConductor == null || Current == null) && Resistivity != null && ConductorLenght != null && ConductorAreaOfCrossSection != null)
             {
                 ResistanceOfConductor = Resistivity * (ConductorLenght / ConductorAreaOfCrossSection);
             }
@@ -175,7 +175,7 @@ namespace Physics
             {
                 InitialMomentum = Mass * InitialVelocity;
             }
-            else if (InitialVelocity == null)
+            else if (InitialVelocity == null && Mass != null)
             {
                 // Calling CalculateInitialVelocity may also store InitialVelocity as a side
                 // effect.
@@ -183,7 +183,7 @@ namespace Physics
             }
             else if (Force != null && FinalMomentum != null)
             {
-                InitialMomentum = FinalMomentum - Force;
+                InitialMomentum = FinalMomentum - (Force * TimeOfMotion);
             }
             return InitialMomentum;
         }
@@ -194,14 +194,14 @@ namespace Physics
             {
                 FinalMomentum = Mass * FinalVelocity;
             }
-            else if (FinalVelocity == null)
+            else if (FinalVelocity == null && Mass != null)
             {
                 // CalculateFinalVelocity may also store FinalVelocity as a side effect.
                 FinalMomentum = Mass * CalculateFinalVelocity();
             }
             else if (Force != null && InitialMomentum != null)
             {
-                FinalMomentum = Force + InitialMomentum;
+                FinalMomentum = (Force * TimeOfMotion) + InitialMomentum;
             }
             return FinalMomentum;
         }

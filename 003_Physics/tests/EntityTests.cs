@@ -48,6 +48,8 @@ namespace Physics003.Tests
             Near(6, new entity { Mass = 2, InitialVelocity = 3 }.CalculateInitialMomentum());
             Near(28, new entity { Mass = 2, FinalVelocity = 14 }.CalculateFinalMomentum());
             Near(6, new entity { Mass = 2, Acceleration = 3 }.CalculateForce());
+            Near(4, new entity { Force = 2, FinalMomentum = 10, TimeOfMotion = 3 }.CalculateInitialMomentum());
+            Near(10, new entity { Force = 2, InitialMomentum = 4, TimeOfMotion = 3 }.CalculateFinalMomentum());
         }
 
         [Fact]
